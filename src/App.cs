@@ -1,0 +1,4 @@
+namespace WPFApp {
+	public partial class App : System.Windows.Application {
+	}
+}
