@@ -2,9 +2,6 @@ namespace WPFApp {
 	using System;
 	using System.Windows;
 	using System.Windows.Controls;
-	using System.Windows.Ink;
-	using System.Windows.Markup;
-	using System.Windows.Media.Animation;
 	
 	public partial class MainWindow : System.Windows.Window {
 
